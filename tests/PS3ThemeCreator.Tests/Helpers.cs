@@ -12,6 +12,20 @@ using Xunit;
 
 namespace PS3ThemeCreator.Tests
 {
+    /// <summary>Starts and ends each test with empty slots and background 1.</summary>
+    public abstract class SlotsTest : IDisposable
+    {
+        protected SlotsTest()
+        {
+            Helpers.ResetSlots();
+        }
+
+        public virtual void Dispose()
+        {
+            Helpers.ResetSlots();
+        }
+    }
+
     static class Helpers
     {
         const BindingFlags Any = BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Static;

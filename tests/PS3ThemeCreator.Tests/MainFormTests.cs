@@ -8,20 +8,19 @@ using static PS3ThemeCreator.Tests.Helpers;
 
 namespace PS3ThemeCreator.Tests
 {
-    public class MainFormTests : IDisposable
+    public class MainFormTests : SlotsTest
     {
         readonly MainForm form;
 
         public MainFormTests()
         {
-            ResetSlots();
             form = new MainForm();
         }
 
-        public void Dispose()
+        public override void Dispose()
         {
             form.Dispose();
-            ResetSlots();
+            base.Dispose();
         }
 
         void Choose(string slot, string file)

@@ -6,18 +6,8 @@ using static PS3ThemeCreator.Tests.Helpers;
 
 namespace PS3ThemeCreator.Tests
 {
-    public class PreviewForm2Tests : IDisposable
+    public class PreviewForm2Tests : SlotsTest
     {
-        public PreviewForm2Tests()
-        {
-            ResetSlots();
-        }
-
-        public void Dispose()
-        {
-            ResetSlots();
-        }
-
         static Bitmap Paint()
         {
             using (PreviewForm2 preview = new PreviewForm2())

@@ -6,18 +6,8 @@ using static PS3ThemeCreator.Tests.Helpers;
 
 namespace PS3ThemeCreator.Tests
 {
-    public class PreviewFormTests : IDisposable
+    public class PreviewFormTests : SlotsTest
     {
-        public PreviewFormTests()
-        {
-            ResetSlots();
-        }
-
-        public void Dispose()
-        {
-            ResetSlots();
-        }
-
         static Color Pixel(Image image)
         {
             return ((Bitmap)image).GetPixel(8, 8);
