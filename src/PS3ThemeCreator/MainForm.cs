@@ -130,6 +130,10 @@ namespace PS3ThemeCreator
         private void ShowSelectedSlot()
         {
             string file = (string)m_Slots[lstSlots.SelectedIndex].GetValue(null);
+            if (pBoxSlot.Image != null)
+            {
+                pBoxSlot.Image.Dispose();
+            }
             pBoxSlot.Image = (file != null && file.Length > 0) ? Image.FromFile(file) : null;
         }
 
@@ -223,7 +227,7 @@ namespace PS3ThemeCreator
         /// cleared first, then those listed are filled. A file that is not a theme shows a
         /// message and leaves the slots as they were.
         /// </summary>
-        private void OpenTheme(string file)
+        internal void OpenTheme(string file)
         {
             try
             {
@@ -265,8 +269,14 @@ namespace PS3ThemeCreator
 
         private void btnAssociate_Click(object sender, EventArgs e)
         {
-            new ShellExtension.ShellExtension(Application.StartupPath).AssociateProgram("open", Application.ExecutablePath);
-            MessageBox.Show(this, ".p3t files are associated with this program.", "Associate .p3t files");
+            if (new ShellExtension.ShellExtension(Application.StartupPath).AssociateProgram("open", Application.ExecutablePath))
+            {
+                MessageBox.Show(this, ".p3t files are associated with this program.", "Associate .p3t files");
+            }
+            else
+            {
+                MessageBox.Show(this, "The association could not be written to the registry.", "Associate .p3t files", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
         }
     }
 }

@@ -477,6 +477,8 @@ namespace PS3ThemeCreator
 				this.pBox9TV.MyPanelHnd.BackgroundImage = img;
 			}			
 		#endregion 
+			// Column 1 is the current one at start, so column 2's sub-items start hidden.
+			Column2Hide();
 		}
 
 		/// <summary>
@@ -578,6 +580,10 @@ namespace PS3ThemeCreator
 						// background keeps whatever image it already had.
 						Image img;
 						img = Image.FromFile( MainForm.pBoxBG1ImgFile );
+						if ( this.BackgroundImage != null )
+						{
+							this.BackgroundImage.Dispose();
+						}
 						this.BackgroundImage = img;
 					}
 
@@ -596,6 +602,10 @@ namespace PS3ThemeCreator
 					{
 						Image img;
 						img = Image.FromFile( MainForm.pBoxBG1ImgFile );
+						if ( this.BackgroundImage != null )
+						{
+							this.BackgroundImage.Dispose();
+						}
 						this.BackgroundImage = img;
 					}
 
@@ -629,6 +639,19 @@ namespace PS3ThemeCreator
 				if (components != null) 
 				{
 					components.Dispose();
+				}
+				// The images loaded from the chosen files belong to this form alone.
+				foreach ( Control c in this.Controls )
+				{
+					Control panel = ( c is DoubleBuffPanelBig ) ? ( (DoubleBuffPanelBig)c ).MyPanelHnd : c;
+					if ( panel.BackgroundImage != null )
+					{
+						panel.BackgroundImage.Dispose();
+					}
+				}
+				if ( this.BackgroundImage != null )
+				{
+					this.BackgroundImage.Dispose();
 				}
 			}
 			base.Dispose( disposing );

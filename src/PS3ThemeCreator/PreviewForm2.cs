@@ -51,115 +51,115 @@ namespace PS3ThemeCreator
                     // non-image file makes Image.FromFile throw out of this handler.
                     if (MainForm.pBoxBG1ImgFile != null && MainForm.pBoxBG1ImgFile.Length > 0)
                     {
-                        Image BG1 = Image.FromFile(MainForm.pBoxBG1ImgFile);
-                        // Stretched to the 1280x720 client size, whatever the size or aspect ratio
-                        // of the source.
-                        e.Graphics.DrawImage(BG1, 0, 0, 1280, 720);
+                        using (Image BG1 = Image.FromFile(MainForm.pBoxBG1ImgFile))
+                            // Stretched to the 1280x720 client size, whatever the size or aspect ratio
+                            // of the source.
+                            e.Graphics.DrawImage(BG1, 0, 0, 1280, 720);
                     }
                     break;
                 case "2":
                     if (MainForm.pBoxBG2ImgFile != null && MainForm.pBoxBG2ImgFile.Length > 0)
                     {
-                        Image BG2 = Image.FromFile(MainForm.pBoxBG2ImgFile);
-                        e.Graphics.DrawImage(BG2, 0, 0, 1280, 720);
+                        using (Image BG2 = Image.FromFile(MainForm.pBoxBG2ImgFile))
+                            e.Graphics.DrawImage(BG2, 0, 0, 1280, 720);
                     }
                     break;
                 case "3":
                     if (MainForm.pBoxBG3ImgFile != null && MainForm.pBoxBG3ImgFile.Length > 0)
                     {
-                        Image BG3 = Image.FromFile(MainForm.pBoxBG3ImgFile);
-                        e.Graphics.DrawImage(BG3, 0, 0, 1280, 720);
+                        using (Image BG3 = Image.FromFile(MainForm.pBoxBG3ImgFile))
+                            e.Graphics.DrawImage(BG3, 0, 0, 1280, 720);
                     }
                     break;
                 case "4":
                     if (MainForm.pBoxBG4ImgFile != null && MainForm.pBoxBG4ImgFile.Length > 0)
                     {
-                        Image BG4 = Image.FromFile(MainForm.pBoxBG4ImgFile);
-                        e.Graphics.DrawImage(BG4, 0, 0, 1280, 720);
+                        using (Image BG4 = Image.FromFile(MainForm.pBoxBG4ImgFile))
+                            e.Graphics.DrawImage(BG4, 0, 0, 1280, 720);
                     }
                     break;
                 case "5":
                     if (MainForm.pBoxBG5ImgFile != null && MainForm.pBoxBG5ImgFile.Length > 0)
                     {
-                        Image BG5 = Image.FromFile(MainForm.pBoxBG5ImgFile);
-                        e.Graphics.DrawImage(BG5, 0, 0, 1280, 720);
+                        using (Image BG5 = Image.FromFile(MainForm.pBoxBG5ImgFile))
+                            e.Graphics.DrawImage(BG5, 0, 0, 1280, 720);
                     }
                     break;
                 case "6":
                     if (MainForm.pBoxBG6ImgFile != null && MainForm.pBoxBG6ImgFile.Length > 0)
                     {
-                        Image BG6 = Image.FromFile(MainForm.pBoxBG6ImgFile);
-                        e.Graphics.DrawImage(BG6, 0, 0, 1280, 720);
+                        using (Image BG6 = Image.FromFile(MainForm.pBoxBG6ImgFile))
+                            e.Graphics.DrawImage(BG6, 0, 0, 1280, 720);
                     }
                     break;
                 case "7":
                     if (MainForm.pBoxBG7ImgFile != null && MainForm.pBoxBG7ImgFile.Length > 0)
                     {
-                        Image BG7 = Image.FromFile(MainForm.pBoxBG7ImgFile);
-                        e.Graphics.DrawImage(BG7, 0, 0, 1280, 720);
+                        using (Image BG7 = Image.FromFile(MainForm.pBoxBG7ImgFile))
+                            e.Graphics.DrawImage(BG7, 0, 0, 1280, 720);
                     }
                     break;
                 case "8":
                     if (MainForm.pBoxBG8ImgFile != null && MainForm.pBoxBG8ImgFile.Length > 0)
                     {
-                        Image BG8 = Image.FromFile(MainForm.pBoxBG8ImgFile);
-                        e.Graphics.DrawImage(BG8, 0, 0, 1280, 720);
+                        using (Image BG8 = Image.FromFile(MainForm.pBoxBG8ImgFile))
+                            e.Graphics.DrawImage(BG8, 0, 0, 1280, 720);
                     }
                     break;
                 case "9":
                     if (MainForm.pBoxBG9ImgFile != null && MainForm.pBoxBG9ImgFile.Length > 0)
                     {
-                        Image BG9 = Image.FromFile(MainForm.pBoxBG9ImgFile);
-                        e.Graphics.DrawImage(BG9, 0, 0, 1280, 720);
+                        using (Image BG9 = Image.FromFile(MainForm.pBoxBG9ImgFile))
+                            e.Graphics.DrawImage(BG9, 0, 0, 1280, 720);
                     }
                     break;
                 case "10":
                     if (MainForm.pBoxBG10ImgFile != null && MainForm.pBoxBG10ImgFile.Length > 0)
                     {
-                        Image BG10 = Image.FromFile(MainForm.pBoxBG10ImgFile);
-                        e.Graphics.DrawImage(BG10, 0, 0, 1280, 720);
+                        using (Image BG10 = Image.FromFile(MainForm.pBoxBG10ImgFile))
+                            e.Graphics.DrawImage(BG10, 0, 0, 1280, 720);
                     }
                     break;
                 case "11":
                     if (MainForm.pBoxBG11ImgFile != null && MainForm.pBoxBG11ImgFile.Length > 0)
                     {
-                        Image BG11 = Image.FromFile(MainForm.pBoxBG11ImgFile);
-                        e.Graphics.DrawImage(BG11, 0, 0, 1280, 720);
+                        using (Image BG11 = Image.FromFile(MainForm.pBoxBG11ImgFile))
+                            e.Graphics.DrawImage(BG11, 0, 0, 1280, 720);
                     }
                     break;
                 case "12":
                     if (MainForm.pBoxBG12ImgFile != null && MainForm.pBoxBG12ImgFile.Length > 0)
                     {
-                        Image BG12 = Image.FromFile(MainForm.pBoxBG12ImgFile);
-                        e.Graphics.DrawImage(BG12, 0, 0, 1280, 720);
+                        using (Image BG12 = Image.FromFile(MainForm.pBoxBG12ImgFile))
+                            e.Graphics.DrawImage(BG12, 0, 0, 1280, 720);
                     }
                     break;
                 case "13":
                     if (MainForm.pBoxBG13ImgFile != null && MainForm.pBoxBG13ImgFile.Length > 0)
                     {
-                        Image BG13 = Image.FromFile(MainForm.pBoxBG13ImgFile);
-                        e.Graphics.DrawImage(BG13, 0, 0, 1280, 720);
+                        using (Image BG13 = Image.FromFile(MainForm.pBoxBG13ImgFile))
+                            e.Graphics.DrawImage(BG13, 0, 0, 1280, 720);
                     }
                     break;
                 case "14":
                     if (MainForm.pBoxBG14ImgFile != null && MainForm.pBoxBG14ImgFile.Length > 0)
                     {
-                        Image BG14 = Image.FromFile(MainForm.pBoxBG14ImgFile);
-                        e.Graphics.DrawImage(BG14, 0, 0, 1280, 720);
+                        using (Image BG14 = Image.FromFile(MainForm.pBoxBG14ImgFile))
+                            e.Graphics.DrawImage(BG14, 0, 0, 1280, 720);
                     }
                     break;
                 case "15":
                     if (MainForm.pBoxBG15ImgFile != null && MainForm.pBoxBG15ImgFile.Length > 0)
                     {
-                        Image BG15 = Image.FromFile(MainForm.pBoxBG15ImgFile);
-                        e.Graphics.DrawImage(BG15, 0, 0, 1280, 720);
+                        using (Image BG15 = Image.FromFile(MainForm.pBoxBG15ImgFile))
+                            e.Graphics.DrawImage(BG15, 0, 0, 1280, 720);
                     }
                     break;
                 case "16":
                     if (MainForm.pBoxBG16ImgFile != null && MainForm.pBoxBG16ImgFile.Length > 0)
                     {
-                        Image BG16 = Image.FromFile(MainForm.pBoxBG16ImgFile);
-                        e.Graphics.DrawImage(BG16, 0, 0, 1280, 720);
+                        using (Image BG16 = Image.FromFile(MainForm.pBoxBG16ImgFile))
+                            e.Graphics.DrawImage(BG16, 0, 0, 1280, 720);
                     }
                     break;
                 default:
@@ -172,27 +172,27 @@ namespace PS3ThemeCreator
 
             if (MainForm.pboxUsersImgFile != null && MainForm.pboxUsersImgFile.Length > 0)
             {
-                Image User = Image.FromFile(MainForm.pboxUsersImgFile);
-                e.Graphics.DrawImage(User, x, y, bigiconsize, bigiconsize);
+                using (Image User = Image.FromFile(MainForm.pboxUsersImgFile))
+                    e.Graphics.DrawImage(User, x, y, bigiconsize, bigiconsize);
             }
             if (MainForm.pBoxIconSettingImgFile != null && MainForm.pBoxIconSettingImgFile.Length > 0)
             {
-                Image Settings = Image.FromFile(MainForm.pBoxIconSettingImgFile);
-                // The row advances only when an image is actually drawn. Skipped icons leave no
-                // gap, and the rest of the column moves up. For example, with no setting icon the
-                // new-user icon lands at y = 110 instead of 170.
-                e.Graphics.DrawImage(Settings, nx, ny + (i = i + 1) * dy, iconsize, iconsize);
+                using (Image Settings = Image.FromFile(MainForm.pBoxIconSettingImgFile))
+                    // The row advances only when an image is actually drawn. Skipped icons leave no
+                    // gap, and the rest of the column moves up. For example, with no setting icon the
+                    // new-user icon lands at y = 110 instead of 170.
+                    e.Graphics.DrawImage(Settings, nx, ny + (i = i + 1) * dy, iconsize, iconsize);
             }
 
             if (MainForm.pBoxNewUserImgFile != null && MainForm.pBoxNewUserImgFile.Length > 0)
             {
-                Image NewUser = Image.FromFile(MainForm.pBoxNewUserImgFile);
-                e.Graphics.DrawImage(NewUser, nx, ny + (i = i + 1) * dy, iconsize, iconsize);
+                using (Image NewUser = Image.FromFile(MainForm.pBoxNewUserImgFile))
+                    e.Graphics.DrawImage(NewUser, nx, ny + (i = i + 1) * dy, iconsize, iconsize);
             }
             if (MainForm.pBoxPowerOffImgFile != null && MainForm.pBoxPowerOffImgFile.Length > 0)
             {
-                Image PwrOff = Image.FromFile(MainForm.pBoxPowerOffImgFile);
-                e.Graphics.DrawImage(PwrOff, nx, ny + (i = i + 1) * dy, iconsize, iconsize);
+                using (Image PwrOff = Image.FromFile(MainForm.pBoxPowerOffImgFile))
+                    e.Graphics.DrawImage(PwrOff, nx, ny + (i = i + 1) * dy, iconsize, iconsize);
             }
 
             // j is incremented inside the x expression before nx reads it, so both use the new
@@ -203,301 +203,301 @@ namespace PS3ThemeCreator
 
             if (MainForm.pBoxSettingsImgFile != null && MainForm.pBoxSettingsImgFile.Length > 0)
             {
-                Image SettingsC = Image.FromFile(MainForm.pBoxSettingsImgFile);
-                e.Graphics.DrawImage(SettingsC, x, y, bigiconsize, bigiconsize);
+                using (Image SettingsC = Image.FromFile(MainForm.pBoxSettingsImgFile))
+                    e.Graphics.DrawImage(SettingsC, x, y, bigiconsize, bigiconsize);
             }
 
             if (MainForm.pBoxAccSetImgFile != null && MainForm.pBoxAccSetImgFile.Length > 0)
             {
-                Image SettingAccountMngt = Image.FromFile(MainForm.pBoxAccSetImgFile);
-                e.Graphics.DrawImage(SettingAccountMngt, nx, ny + (i = i + 1) * dy, iconsize, iconsize);
+                using (Image SettingAccountMngt = Image.FromFile(MainForm.pBoxAccSetImgFile))
+                    e.Graphics.DrawImage(SettingAccountMngt, nx, ny + (i = i + 1) * dy, iconsize, iconsize);
             }
             if (MainForm.pBoxChatSetImgFile != null && MainForm.pBoxChatSetImgFile.Length > 0)
             {
-                Image SettingChat = Image.FromFile(MainForm.pBoxChatSetImgFile);
-                e.Graphics.DrawImage(SettingChat, nx, ny + (i = i + 1) * dy, iconsize, iconsize);
+                using (Image SettingChat = Image.FromFile(MainForm.pBoxChatSetImgFile))
+                    e.Graphics.DrawImage(SettingChat, nx, ny + (i = i + 1) * dy, iconsize, iconsize);
             }
             if (MainForm.pBoxDisplaySetImgFile != null && MainForm.pBoxDisplaySetImgFile.Length > 0)
             {
-                Image SettingDisplay = Image.FromFile(MainForm.pBoxDisplaySetImgFile);
-                e.Graphics.DrawImage(SettingDisplay, nx, ny + (i = i + 1) * dy, iconsize, iconsize);
+                using (Image SettingDisplay = Image.FromFile(MainForm.pBoxDisplaySetImgFile))
+                    e.Graphics.DrawImage(SettingDisplay, nx, ny + (i = i + 1) * dy, iconsize, iconsize);
             }
             if (MainForm.pBoxGameSetImgFile != null && MainForm.pBoxGameSetImgFile.Length > 0)
             {
-                Image SettingGame = Image.FromFile(MainForm.pBoxGameSetImgFile);
-                e.Graphics.DrawImage(SettingGame, nx, ny + (i = i + 1) * dy, iconsize, iconsize);
+                using (Image SettingGame = Image.FromFile(MainForm.pBoxGameSetImgFile))
+                    e.Graphics.DrawImage(SettingGame, nx, ny + (i = i + 1) * dy, iconsize, iconsize);
             }
             if (MainForm.pBoxNetworkSetImgFile != null && MainForm.pBoxNetworkSetImgFile.Length > 0)
             {
-                Image SettingNetwork = Image.FromFile(MainForm.pBoxNetworkSetImgFile);
-                e.Graphics.DrawImage(SettingNetwork, nx, ny + (i = i + 1) * dy, iconsize, iconsize);
+                using (Image SettingNetwork = Image.FromFile(MainForm.pBoxNetworkSetImgFile))
+                    e.Graphics.DrawImage(SettingNetwork, nx, ny + (i = i + 1) * dy, iconsize, iconsize);
             }
             if (MainForm.pBoxPrinterSetImgFile != null && MainForm.pBoxPrinterSetImgFile.Length > 0)
             {
-                Image SettingPrinter = Image.FromFile(MainForm.pBoxPrinterSetImgFile);
-                e.Graphics.DrawImage(SettingPrinter, nx, ny + (i = i + 1) * dy, iconsize, iconsize);
+                using (Image SettingPrinter = Image.FromFile(MainForm.pBoxPrinterSetImgFile))
+                    e.Graphics.DrawImage(SettingPrinter, nx, ny + (i = i + 1) * dy, iconsize, iconsize);
             }
             if (MainForm.pBoxSecuritySetImgFile != null && MainForm.pBoxSecuritySetImgFile.Length > 0)
             {
-                Image SettingSecurity = Image.FromFile(MainForm.pBoxSecuritySetImgFile);
-                e.Graphics.DrawImage(SettingSecurity, nx, ny + (i = i + 1) * dy, iconsize, iconsize);
+                using (Image SettingSecurity = Image.FromFile(MainForm.pBoxSecuritySetImgFile))
+                    e.Graphics.DrawImage(SettingSecurity, nx, ny + (i = i + 1) * dy, iconsize, iconsize);
             }
             if (MainForm.pBoxSoundSetImgFile != null && MainForm.pBoxSoundSetImgFile.Length > 0)
             {
-                Image SettingSound = Image.FromFile(MainForm.pBoxSoundSetImgFile);
-                e.Graphics.DrawImage(SettingSound, nx, ny + (i = i + 1) * dy, iconsize, iconsize);
+                using (Image SettingSound = Image.FromFile(MainForm.pBoxSoundSetImgFile))
+                    e.Graphics.DrawImage(SettingSound, nx, ny + (i = i + 1) * dy, iconsize, iconsize);
             }
             if (MainForm.pBoxSystemSetImgFile != null && MainForm.pBoxSystemSetImgFile.Length > 0)
             {
-                Image SettingSystem = Image.FromFile(MainForm.pBoxSystemSetImgFile);
-                e.Graphics.DrawImage(SettingSystem, nx, ny + (i = i + 1) * dy, iconsize, iconsize);
+                using (Image SettingSystem = Image.FromFile(MainForm.pBoxSystemSetImgFile))
+                    e.Graphics.DrawImage(SettingSystem, nx, ny + (i = i + 1) * dy, iconsize, iconsize);
             }
             if (MainForm.pBoxSysUpdImgFile != null && MainForm.pBoxSysUpdImgFile.Length > 0)
             {
-                Image SettingUpdate = Image.FromFile(MainForm.pBoxSysUpdImgFile);
-                // This column holds the most small icons. The tenth sits at 110 + 9 * 60 = 650 and
-                // ends at 704, just inside the 720 height. Adding another row here would draw past
-                // the bottom edge.
-                e.Graphics.DrawImage(SettingUpdate, nx, ny + (i = i + 1) * dy, iconsize, iconsize);
+                using (Image SettingUpdate = Image.FromFile(MainForm.pBoxSysUpdImgFile))
+                    // This column holds the most small icons. The tenth sits at 110 + 9 * 60 = 650 and
+                    // ends at 704, just inside the 720 height. Adding another row here would draw past
+                    // the bottom edge.
+                    e.Graphics.DrawImage(SettingUpdate, nx, ny + (i = i + 1) * dy, iconsize, iconsize);
             }
 
             x = 15 + (j = j + 1)*itemsize; y = 30; nx = 30 + j * itemsize; ny = 110; i = -1;
 
             if (MainForm.pBoxPhotosImgFile != null && MainForm.pBoxPhotosImgFile.Length > 0)
             {
-                Image Photos = Image.FromFile(MainForm.pBoxPhotosImgFile);
-                e.Graphics.DrawImage(Photos, x, y, bigiconsize, bigiconsize);
+                using (Image Photos = Image.FromFile(MainForm.pBoxPhotosImgFile))
+                    e.Graphics.DrawImage(Photos, x, y, bigiconsize, bigiconsize);
             }
             if (MainForm.pBoxPhotoAlbDefImgFile != null && MainForm.pBoxPhotoAlbDefImgFile.Length > 0)
             {
-                Image PhotoAlbumDef = Image.FromFile(MainForm.pBoxPhotoAlbDefImgFile);
-                e.Graphics.DrawImage(PhotoAlbumDef, nx, ny + (i = i + 1) * dy, iconsize, iconsize);
+                using (Image PhotoAlbumDef = Image.FromFile(MainForm.pBoxPhotoAlbDefImgFile))
+                    e.Graphics.DrawImage(PhotoAlbumDef, nx, ny + (i = i + 1) * dy, iconsize, iconsize);
             }
             if (MainForm.pBoxPhotoDefImgFile != null && MainForm.pBoxPhotoDefImgFile.Length > 0)
             {
-                Image PhotoDef = Image.FromFile(MainForm.pBoxPhotoDefImgFile);
-                e.Graphics.DrawImage(PhotoDef, nx, ny + (i = i + 1) * dy, iconsize, iconsize);
+                using (Image PhotoDef = Image.FromFile(MainForm.pBoxPhotoDefImgFile))
+                    e.Graphics.DrawImage(PhotoDef, nx, ny + (i = i + 1) * dy, iconsize, iconsize);
             }
             if (MainForm.pBoxPSPMSImgFile != null && MainForm.pBoxPSPMSImgFile.Length > 0)
             {
-                Image QuickPSPMS = Image.FromFile(MainForm.pBoxPSPMSImgFile);
-                e.Graphics.DrawImage(QuickPSPMS, nx, ny + (i = i + 1) * dy, iconsize, iconsize);
+                using (Image QuickPSPMS = Image.FromFile(MainForm.pBoxPSPMSImgFile))
+                    e.Graphics.DrawImage(QuickPSPMS, nx, ny + (i = i + 1) * dy, iconsize, iconsize);
             }
             if (MainForm.pBoxUSBImgFile != null && MainForm.pBoxUSBImgFile.Length > 0)
             {
-                Image QuickUSB = Image.FromFile(MainForm.pBoxUSBImgFile);
-                e.Graphics.DrawImage(QuickUSB, nx, ny + (i = i + 1) * dy, iconsize, iconsize);
+                using (Image QuickUSB = Image.FromFile(MainForm.pBoxUSBImgFile))
+                    e.Graphics.DrawImage(QuickUSB, nx, ny + (i = i + 1) * dy, iconsize, iconsize);
             }
             if (MainForm.pBoxUSBAADImgFile != null && MainForm.pBoxUSBAADImgFile.Length > 0)
             {
-                Image QuickUSBAAD = Image.FromFile(MainForm.pBoxUSBAADImgFile);
-                e.Graphics.DrawImage(QuickUSBAAD, nx, ny + (i = i + 1) * dy, iconsize, iconsize);
+                using (Image QuickUSBAAD = Image.FromFile(MainForm.pBoxUSBAADImgFile))
+                    e.Graphics.DrawImage(QuickUSBAAD, nx, ny + (i = i + 1) * dy, iconsize, iconsize);
             }
             if (MainForm.pBoxUSBCamImgFile != null && MainForm.pBoxUSBCamImgFile.Length > 0)
             {
-                Image QuickUSBCam = Image.FromFile(MainForm.pBoxUSBCamImgFile);
-                e.Graphics.DrawImage(QuickUSBCam, nx, ny + (i = i + 1) * dy, iconsize, iconsize);
+                using (Image QuickUSBCam = Image.FromFile(MainForm.pBoxUSBCamImgFile))
+                    e.Graphics.DrawImage(QuickUSBCam, nx, ny + (i = i + 1) * dy, iconsize, iconsize);
             }
 
             x = 15 + (j = j + 1)*itemsize; y = 30; nx = 30 + j * itemsize; ny = 110; i = -1;
 
             if (MainForm.pBoxMusicImgFile != null && MainForm.pBoxMusicImgFile.Length > 0)
             {
-                Image Music = Image.FromFile(MainForm.pBoxMusicImgFile);
-                e.Graphics.DrawImage(Music, x, y, bigiconsize, bigiconsize);
+                using (Image Music = Image.FromFile(MainForm.pBoxMusicImgFile))
+                    e.Graphics.DrawImage(Music, x, y, bigiconsize, bigiconsize);
             }
             if (MainForm.pBoxMedSvrSearchImgFile != null && MainForm.pBoxMedSvrSearchImgFile.Length > 0)
             {
-                Image MediaServerSearch = Image.FromFile(MainForm.pBoxMedSvrSearchImgFile);
-                e.Graphics.DrawImage(MediaServerSearch, nx, ny + (i = i + 1) * dy, iconsize, iconsize);
+                using (Image MediaServerSearch = Image.FromFile(MainForm.pBoxMedSvrSearchImgFile))
+                    e.Graphics.DrawImage(MediaServerSearch, nx, ny + (i = i + 1) * dy, iconsize, iconsize);
             }
             if (MainForm.pBoxMusicAlbDefImgFile != null && MainForm.pBoxMusicAlbDefImgFile.Length > 0)
             {
-                Image MusicAlbumDef = Image.FromFile(MainForm.pBoxMusicAlbDefImgFile);
-                e.Graphics.DrawImage(MusicAlbumDef, nx, ny + (i = i + 1) * dy, iconsize, iconsize);
+                using (Image MusicAlbumDef = Image.FromFile(MainForm.pBoxMusicAlbDefImgFile))
+                    e.Graphics.DrawImage(MusicAlbumDef, nx, ny + (i = i + 1) * dy, iconsize, iconsize);
             }
             if (MainForm.pBoxMusicDefImgFile != null && MainForm.pBoxMusicDefImgFile.Length > 0)
             {
-                Image MusicDef = Image.FromFile(MainForm.pBoxMusicDefImgFile);
-                e.Graphics.DrawImage(MusicDef, nx, ny + (i = i + 1) * dy, iconsize, iconsize);
+                using (Image MusicDef = Image.FromFile(MainForm.pBoxMusicDefImgFile))
+                    e.Graphics.DrawImage(MusicDef, nx, ny + (i = i + 1) * dy, iconsize, iconsize);
             }
             if (MainForm.pBoxPlayingImgFile != null && MainForm.pBoxPlayingImgFile.Length > 0)
             {
-                Image MusicPlaying = Image.FromFile(MainForm.pBoxPlayingImgFile);
-                e.Graphics.DrawImage(MusicPlaying, nx, ny + (i = i + 1) * dy, iconsize, iconsize);
+                using (Image MusicPlaying = Image.FromFile(MainForm.pBoxPlayingImgFile))
+                    e.Graphics.DrawImage(MusicPlaying, nx, ny + (i = i + 1) * dy, iconsize, iconsize);
             }
             if (MainForm.pBoxPlayListImgFile != null && MainForm.pBoxPlayListImgFile.Length > 0)
             {
-                Image MusicPlayList = Image.FromFile(MainForm.pBoxPlayListImgFile);
-                e.Graphics.DrawImage(MusicPlayList, nx, ny + (i = i + 1) * dy, iconsize, iconsize);
+                using (Image MusicPlayList = Image.FromFile(MainForm.pBoxPlayListImgFile))
+                    e.Graphics.DrawImage(MusicPlayList, nx, ny + (i = i + 1) * dy, iconsize, iconsize);
             }
             if (MainForm.pBoxPlayListAddImgFile != null && MainForm.pBoxPlayListAddImgFile.Length > 0)
             {
-                Image MusicPlayListAdd = Image.FromFile(MainForm.pBoxPlayListAddImgFile);
-                e.Graphics.DrawImage(MusicPlayListAdd, nx, ny + (i = i + 1) * dy, iconsize, iconsize);
+                using (Image MusicPlayListAdd = Image.FromFile(MainForm.pBoxPlayListAddImgFile))
+                    e.Graphics.DrawImage(MusicPlayListAdd, nx, ny + (i = i + 1) * dy, iconsize, iconsize);
             }
 
             x = 15 + (j = j + 1)*itemsize; y = 30; nx = 30 + j * itemsize; ny = 110; i = -1;
 
             if (MainForm.pBoxMoviesImgFile != null && MainForm.pBoxMoviesImgFile.Length > 0)
             {
-                Image Movies = Image.FromFile(MainForm.pBoxMoviesImgFile);
-                e.Graphics.DrawImage(Movies, x, y, bigiconsize, bigiconsize);
+                using (Image Movies = Image.FromFile(MainForm.pBoxMoviesImgFile))
+                    e.Graphics.DrawImage(Movies, x, y, bigiconsize, bigiconsize);
             }
             if (MainForm.pBoxCFImgFile != null && MainForm.pBoxCFImgFile.Length > 0)
             {
-                Image MovCreatorX = Image.FromFile(MainForm.pBoxCFImgFile);
-                e.Graphics.DrawImage(MovCreatorX, nx, ny + (i = i + 1) * dy, iconsize, iconsize);
+                using (Image MovCreatorX = Image.FromFile(MainForm.pBoxCFImgFile))
+                    e.Graphics.DrawImage(MovCreatorX, nx, ny + (i = i + 1) * dy, iconsize, iconsize);
             }
             if (MainForm.pBoxMSImgFile != null && MainForm.pBoxMSImgFile.Length > 0)
             {
-                Image MovMS = Image.FromFile(MainForm.pBoxMSImgFile);
-                e.Graphics.DrawImage(MovMS, nx, ny + (i = i + 1) * dy, iconsize, iconsize);
+                using (Image MovMS = Image.FromFile(MainForm.pBoxMSImgFile))
+                    e.Graphics.DrawImage(MovMS, nx, ny + (i = i + 1) * dy, iconsize, iconsize);
             }
             if (MainForm.pBoxSDImgFile != null && MainForm.pBoxSDImgFile.Length > 0)
             {
-                Image MovSD = Image.FromFile(MainForm.pBoxSDImgFile);
-                e.Graphics.DrawImage(MovSD, nx, ny + (i = i + 1) * dy, iconsize, iconsize);
+                using (Image MovSD = Image.FromFile(MainForm.pBoxSDImgFile))
+                    e.Graphics.DrawImage(MovSD, nx, ny + (i = i + 1) * dy, iconsize, iconsize);
             }
             if (MainForm.pBoxVideoAlbDefImgFile != null && MainForm.pBoxVideoAlbDefImgFile.Length > 0)
             {
-                Image MovAlbumDef = Image.FromFile(MainForm.pBoxVideoAlbDefImgFile);
-                e.Graphics.DrawImage(MovAlbumDef, nx, ny + (i = i + 1) * dy, iconsize, iconsize);
+                using (Image MovAlbumDef = Image.FromFile(MainForm.pBoxVideoAlbDefImgFile))
+                    e.Graphics.DrawImage(MovAlbumDef, nx, ny + (i = i + 1) * dy, iconsize, iconsize);
             }
             if (MainForm.pBoxVideoDefImgFile != null && MainForm.pBoxVideoDefImgFile.Length > 0)
             {
-                Image MovDef = Image.FromFile(MainForm.pBoxVideoDefImgFile);
-                e.Graphics.DrawImage(MovDef, nx, ny + (i = i + 1) * dy, iconsize, iconsize);
+                using (Image MovDef = Image.FromFile(MainForm.pBoxVideoDefImgFile))
+                    e.Graphics.DrawImage(MovDef, nx, ny + (i = i + 1) * dy, iconsize, iconsize);
             }
             
             x = 15 + (j = j + 1)*itemsize; y = 30; nx = 30 + j * itemsize; ny = 110; i = -1;
 
             if (MainForm.pBoxGamesImgFile != null && MainForm.pBoxGamesImgFile.Length > 0)
             {
-                Image Games = Image.FromFile(MainForm.pBoxGamesImgFile);
-                e.Graphics.DrawImage(Games, x, y, bigiconsize, bigiconsize);
+                using (Image Games = Image.FromFile(MainForm.pBoxGamesImgFile))
+                    e.Graphics.DrawImage(Games, x, y, bigiconsize, bigiconsize);
             }
             if (MainForm.pBoxVmcImgFile != null && MainForm.pBoxVmcImgFile.Length > 0)
             {
-                Image CmaVMC = Image.FromFile(MainForm.pBoxVmcImgFile);
-                e.Graphics.DrawImage(CmaVMC, nx, ny + (i = i + 1) * dy, iconsize, iconsize);
+                using (Image CmaVMC = Image.FromFile(MainForm.pBoxVmcImgFile))
+                    e.Graphics.DrawImage(CmaVMC, nx, ny + (i = i + 1) * dy, iconsize, iconsize);
             }
             if (MainForm.pBoxTrophyImgFile != null && MainForm.pBoxTrophyImgFile.Length > 0)
             {
-                Image CmaTrophy = Image.FromFile(MainForm.pBoxTrophyImgFile);
-                e.Graphics.DrawImage(CmaTrophy, nx, ny + (i = i + 1) * dy, iconsize, iconsize);
+                using (Image CmaTrophy = Image.FromFile(MainForm.pBoxTrophyImgFile))
+                    e.Graphics.DrawImage(CmaTrophy, nx, ny + (i = i + 1) * dy, iconsize, iconsize);
             }
             if (MainForm.pBoxSaveDataImgFile != null && MainForm.pBoxSaveDataImgFile.Length > 0)
             {
-                Image CmaSaveData = Image.FromFile(MainForm.pBoxSaveDataImgFile);
-                e.Graphics.DrawImage(CmaSaveData, nx, ny + (i = i + 1) * dy, iconsize, iconsize);
+                using (Image CmaSaveData = Image.FromFile(MainForm.pBoxSaveDataImgFile))
+                    e.Graphics.DrawImage(CmaSaveData, nx, ny + (i = i + 1) * dy, iconsize, iconsize);
             }
             if (MainForm.pBoxNewVmcImgFile != null && MainForm.pBoxNewVmcImgFile.Length > 0)
             {
-                Image CmaNewVMC = Image.FromFile(MainForm.pBoxNewVmcImgFile);
-                e.Graphics.DrawImage(CmaNewVMC, nx, ny + (i = i + 1) * dy, iconsize, iconsize);
+                using (Image CmaNewVMC = Image.FromFile(MainForm.pBoxNewVmcImgFile))
+                    e.Graphics.DrawImage(CmaNewVMC, nx, ny + (i = i + 1) * dy, iconsize, iconsize);
             }
             if (MainForm.pBoxGameDataImgFile != null && MainForm.pBoxGameDataImgFile.Length > 0)
             {
-                Image CmaGameData = Image.FromFile(MainForm.pBoxGameDataImgFile);
-                e.Graphics.DrawImage(CmaGameData, nx, ny + (i = i + 1) * dy, iconsize, iconsize);
+                using (Image CmaGameData = Image.FromFile(MainForm.pBoxGameDataImgFile))
+                    e.Graphics.DrawImage(CmaGameData, nx, ny + (i = i + 1) * dy, iconsize, iconsize);
             }
             
             x = 15 + (j = j + 1)*itemsize; y = 30; nx = 30 + j * itemsize; ny = 110; i = -1;
 
             if (MainForm.pBoxNetworkImgFile != null && MainForm.pBoxNetworkImgFile.Length > 0)
             {
-                Image Network = Image.FromFile(MainForm.pBoxNetworkImgFile);
-                e.Graphics.DrawImage(Network, x, y, bigiconsize, bigiconsize);
+                using (Image Network = Image.FromFile(MainForm.pBoxNetworkImgFile))
+                    e.Graphics.DrawImage(Network, x, y, bigiconsize, bigiconsize);
             }
             if (MainForm.pBoxRemPlayImgFile != null && MainForm.pBoxRemPlayImgFile.Length > 0)
             {
-                Image NetRemPlay = Image.FromFile(MainForm.pBoxRemPlayImgFile);
-                e.Graphics.DrawImage(NetRemPlay, nx, ny + (i = i + 1) * dy, iconsize, iconsize);
+                using (Image NetRemPlay = Image.FromFile(MainForm.pBoxRemPlayImgFile))
+                    e.Graphics.DrawImage(NetRemPlay, nx, ny + (i = i + 1) * dy, iconsize, iconsize);
             }
             if (MainForm.pBoxPSNAccImgFile != null && MainForm.pBoxPSNAccImgFile.Length > 0)
             {
-                Image NetPSNAcc = Image.FromFile(MainForm.pBoxPSNAccImgFile);
-                e.Graphics.DrawImage(NetPSNAcc, nx, ny + (i = i + 1) * dy, iconsize, iconsize);
+                using (Image NetPSNAcc = Image.FromFile(MainForm.pBoxPSNAccImgFile))
+                    e.Graphics.DrawImage(NetPSNAcc, nx, ny + (i = i + 1) * dy, iconsize, iconsize);
             }
             if (MainForm.pBoxNotifyImgFile != null && MainForm.pBoxNotifyImgFile.Length > 0)
             {
-                Image NetNotify = Image.FromFile(MainForm.pBoxNotifyImgFile);
-                e.Graphics.DrawImage(NetNotify, nx, ny + (i = i + 1) * dy, iconsize, iconsize);
+                using (Image NetNotify = Image.FromFile(MainForm.pBoxNotifyImgFile))
+                    e.Graphics.DrawImage(NetNotify, nx, ny + (i = i + 1) * dy, iconsize, iconsize);
             }
             if (MainForm.pBoxManualImgFile != null && MainForm.pBoxManualImgFile.Length > 0)
             {
-                Image NetManual = Image.FromFile(MainForm.pBoxManualImgFile);
-                e.Graphics.DrawImage(NetManual, nx, ny + (i = i + 1) * dy, iconsize, iconsize);
+                using (Image NetManual = Image.FromFile(MainForm.pBoxManualImgFile))
+                    e.Graphics.DrawImage(NetManual, nx, ny + (i = i + 1) * dy, iconsize, iconsize);
             }
             if (MainForm.pBoxINetSearchImgFile != null && MainForm.pBoxINetSearchImgFile.Length > 0)
             {
-                Image NetINetSearch = Image.FromFile(MainForm.pBoxINetSearchImgFile);
-                e.Graphics.DrawImage(NetINetSearch, nx, ny + (i = i + 1) * dy, iconsize, iconsize);
+                using (Image NetINetSearch = Image.FromFile(MainForm.pBoxINetSearchImgFile))
+                    e.Graphics.DrawImage(NetINetSearch, nx, ny + (i = i + 1) * dy, iconsize, iconsize);
             }
             if (MainForm.pBoxDownloadImgFile != null && MainForm.pBoxDownloadImgFile.Length > 0)
             {
-                Image NetDownload = Image.FromFile(MainForm.pBoxDownloadImgFile);
-                e.Graphics.DrawImage(NetDownload, nx, ny + (i = i + 1) * dy, iconsize, iconsize);
+                using (Image NetDownload = Image.FromFile(MainForm.pBoxDownloadImgFile))
+                    e.Graphics.DrawImage(NetDownload, nx, ny + (i = i + 1) * dy, iconsize, iconsize);
             }
             if (MainForm.pBoxBrowserImgFile != null && MainForm.pBoxBrowserImgFile.Length > 0)
             {
-                Image NetBrowser = Image.FromFile(MainForm.pBoxBrowserImgFile);
-                e.Graphics.DrawImage(NetBrowser, nx, ny + (i = i + 1) * dy, iconsize, iconsize);
+                using (Image NetBrowser = Image.FromFile(MainForm.pBoxBrowserImgFile))
+                    e.Graphics.DrawImage(NetBrowser, nx, ny + (i = i + 1) * dy, iconsize, iconsize);
             }
 
             x = 15 + (j = j + 1)*itemsize; y = 30; nx = 30 + j * itemsize; ny = 110; i = -1;
 
             if (MainForm.pBoxFriendsImgFile != null && MainForm.pBoxFriendsImgFile.Length > 0)
             {
-                Image Friends = Image.FromFile(MainForm.pBoxFriendsImgFile);
-                e.Graphics.DrawImage(Friends, x, y, bigiconsize, bigiconsize);
+                using (Image Friends = Image.FromFile(MainForm.pBoxFriendsImgFile))
+                    e.Graphics.DrawImage(Friends, x, y, bigiconsize, bigiconsize);
             }
             if (MainForm.pBoxPlayerMetImgFile != null && MainForm.pBoxPlayerMetImgFile.Length > 0)
             {
-                Image FriPlayerMet = Image.FromFile(MainForm.pBoxPlayerMetImgFile);
-                e.Graphics.DrawImage(FriPlayerMet, nx, ny + (i = i + 1) * dy, iconsize, iconsize);
+                using (Image FriPlayerMet = Image.FromFile(MainForm.pBoxPlayerMetImgFile))
+                    e.Graphics.DrawImage(FriPlayerMet, nx, ny + (i = i + 1) * dy, iconsize, iconsize);
             }
             if (MainForm.pBoxMSentImgFile != null && MainForm.pBoxMSentImgFile.Length > 0)
             {
-                Image FriMSent = Image.FromFile(MainForm.pBoxMSentImgFile);
-                e.Graphics.DrawImage(FriMSent, nx, ny + (i = i + 1) * dy, iconsize, iconsize);
+                using (Image FriMSent = Image.FromFile(MainForm.pBoxMSentImgFile))
+                    e.Graphics.DrawImage(FriMSent, nx, ny + (i = i + 1) * dy, iconsize, iconsize);
             }
             if (MainForm.pBoxMRcvdImgFile != null && MainForm.pBoxMRcvdImgFile.Length > 0)
             {
-                Image FriMRcvd = Image.FromFile(MainForm.pBoxMRcvdImgFile);
-                e.Graphics.DrawImage(FriMRcvd, nx, ny + (i = i + 1) * dy, iconsize, iconsize);
+                using (Image FriMRcvd = Image.FromFile(MainForm.pBoxMRcvdImgFile))
+                    e.Graphics.DrawImage(FriMRcvd, nx, ny + (i = i + 1) * dy, iconsize, iconsize);
             }
             if (MainForm.pBoxMCreateImgFile != null && MainForm.pBoxMCreateImgFile.Length > 0)
             {
-                Image FriMCreate = Image.FromFile(MainForm.pBoxMCreateImgFile);
-                e.Graphics.DrawImage(FriMCreate, nx, ny + (i = i + 1) * dy, iconsize, iconsize);
+                using (Image FriMCreate = Image.FromFile(MainForm.pBoxMCreateImgFile))
+                    e.Graphics.DrawImage(FriMCreate, nx, ny + (i = i + 1) * dy, iconsize, iconsize);
             }
             if (MainForm.pBoxMBoxImgFile != null && MainForm.pBoxMBoxImgFile.Length > 0)
             {
-                Image FriMBox = Image.FromFile(MainForm.pBoxMBoxImgFile);
-                e.Graphics.DrawImage(FriMBox, nx, ny + (i = i + 1) * dy, iconsize, iconsize);
+                using (Image FriMBox = Image.FromFile(MainForm.pBoxMBoxImgFile))
+                    e.Graphics.DrawImage(FriMBox, nx, ny + (i = i + 1) * dy, iconsize, iconsize);
             }
             if (MainForm.pBoxChatRoomImgFile != null && MainForm.pBoxChatRoomImgFile.Length > 0)
             {
-                Image FriChatRoom = Image.FromFile(MainForm.pBoxChatRoomImgFile);
-                e.Graphics.DrawImage(FriChatRoom, nx, ny + (i = i + 1) * dy, iconsize, iconsize);
+                using (Image FriChatRoom = Image.FromFile(MainForm.pBoxChatRoomImgFile))
+                    e.Graphics.DrawImage(FriChatRoom, nx, ny + (i = i + 1) * dy, iconsize, iconsize);
             }
             if (MainForm.pBoxChatImgFile != null && MainForm.pBoxChatImgFile.Length > 0)
             {
-                Image FriChat = Image.FromFile(MainForm.pBoxChatImgFile);
-                e.Graphics.DrawImage(FriChat, nx, ny + (i = i + 1) * dy, iconsize, iconsize);
+                using (Image FriChat = Image.FromFile(MainForm.pBoxChatImgFile))
+                    e.Graphics.DrawImage(FriChat, nx, ny + (i = i + 1) * dy, iconsize, iconsize);
             }
             if (MainForm.pBoxBlkListImgFile != null && MainForm.pBoxBlkListImgFile.Length > 0)
             {
-                Image FriBlkList = Image.FromFile(MainForm.pBoxBlkListImgFile);
-                e.Graphics.DrawImage(FriBlkList, nx, ny + (i = i + 1) * dy, iconsize, iconsize);
+                using (Image FriBlkList = Image.FromFile(MainForm.pBoxBlkListImgFile))
+                    e.Graphics.DrawImage(FriBlkList, nx, ny + (i = i + 1) * dy, iconsize, iconsize);
             }
             if (MainForm.pBoxAddFriendImgFile != null && MainForm.pBoxAddFriendImgFile.Length > 0)
             {
-                Image FriAddFriend = Image.FromFile(MainForm.pBoxAddFriendImgFile);
-                // Ninth and last small icon of this column: 110 + 8 * 60 = 590, ending at 644.
-                e.Graphics.DrawImage(FriAddFriend, nx, ny + (i = i + 1) * dy, iconsize, iconsize);
+                using (Image FriAddFriend = Image.FromFile(MainForm.pBoxAddFriendImgFile))
+                    // Ninth and last small icon of this column: 110 + 8 * 60 = 590, ending at 644.
+                    e.Graphics.DrawImage(FriAddFriend, nx, ny + (i = i + 1) * dy, iconsize, iconsize);
             }
 
             // Last column, j = 7: header at x = 15 + 7 * 140 = 995, ending at 1079 within the 1280
@@ -506,8 +506,8 @@ namespace PS3ThemeCreator
 
             if (MainForm.pBoxTVImgFile != null && MainForm.pBoxTVImgFile.Length > 0)
             {
-                Image TVIcon = Image.FromFile(MainForm.pBoxTVImgFile);
-                e.Graphics.DrawImage(TVIcon, x, y, bigiconsize, bigiconsize);
+                using (Image TVIcon = Image.FromFile(MainForm.pBoxTVImgFile))
+                    e.Graphics.DrawImage(TVIcon, x, y, bigiconsize, bigiconsize);
             }
         }
 

@@ -9,11 +9,17 @@ namespace PS3ThemeCreator
         /// The main entry point for the application.
         /// </summary>
         [STAThread]
-        static void Main()
+        static void Main(string[] args)
         {
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
-            Application.Run(new MainForm());
+            MainForm form = new MainForm();
+            // A theme file opened from the shell comes as the one argument.
+            if (args.Length > 0)
+            {
+                form.OpenTheme(args[0]);
+            }
+            Application.Run(form);
         }
     }
 }

@@ -130,8 +130,12 @@ namespace PS3ThemeCreator
 					FileMode.Truncate, FileAccess.Write, FileShare.ReadWrite);
 			}
 
-			xmlDoc.Save (fs);
-			fs.Close ();
+			try {
+				xmlDoc.Save (fs);
+			}
+			finally {
+				fs.Close ();
+			}
 		}
 
 		/// <summary>

@@ -22,11 +22,14 @@ namespace ShellExtension
             if (shell != null && CreateKey(shell, extensionName + "\\command"))
             {
                 RegistryKey command = GetKey(shell, extensionName + "\\command");
-                // The quotes keep a program path with spaces as one token. The shell replaces %1
-                // with the opened file.
-                command.SetValue("", "\"" + filePath + "\" %1");
+                // The quotes keep the program path and the opened file's path, which the shell puts
+                // in place of %1, each one token even with spaces.
+                command.SetValue("", "\"" + filePath + "\" \"%1\"");
+                command.Close();
+                shell.Close();
+                return true;
             }
-            return true;
+            return false;
         }
         private RegistryKey GetKey(RegistryKey rootKey, string keyName)
         {
@@ -34,7 +37,10 @@ namespace ShellExtension
         }
         private bool CreateKey(RegistryKey rootKey, string keyName)
         {
-            return (rootKey.CreateSubKey(keyName) == null) ? false : true;
+            using (RegistryKey key = rootKey.CreateSubKey(keyName))
+            {
+                return (key == null) ? false : true;
+            }
         }
         /// <summary>
         /// Returns the writable shell key under HKCU\Software\Classes\.p3t, creating .p3t and shell
@@ -66,6 +72,7 @@ namespace ShellExtension
                                 ret = GetKey(Ext, "shell");
                             }
                         }
+                        Ext.Close();
                     }
                     else//No .p3t
                     {
@@ -87,15 +94,19 @@ namespace ShellExtension
                                 // so an existing .p3t key keeps its icon. execPath must be a
                                 // folder without a trailing backslash.
                                 ri.SetValue("", m_ExecPath + "\\App.ico");
+                                ri.Close();
 
                                 if (CreateKey(Ext, "shell"))
                                 {
                                     ret = GetKey(Ext, "shell");
                                 }
                             }
+                            Ext.Close();
                         }
                     }
+                    Classes.Close();
                 }
+                Software.Close();
             }
             return ret;
         }

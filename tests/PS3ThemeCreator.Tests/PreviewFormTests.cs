@@ -36,6 +36,7 @@ namespace PS3ThemeCreator.Tests
             preview.Show();
             Panel column1 = Get<Panel>(preview, "pBox1NewUser"), column2 = Get<Panel>(preview, "pBox2TimeSet");
             Action<Keys> press = key => Call(preview, "PreviewForm_KeyDown", preview, new KeyEventArgs(key));
+            Assert.False(column2.Visible);
 
             press(Keys.Left);
             Assert.True(column1.Visible);

@@ -37,7 +37,7 @@ namespace PS3ThemeCreator.Tests
             {
                 Assert.NotNull(RunClosingDialog(() => Call(form, "btnAssociate_Click", null, EventArgs.Empty)));
             }
-            Assert.Equal("\"" + Application.ExecutablePath + "\" %1", Value(P3t + @"\shell\open\command"));
+            Assert.Equal("\"" + Application.ExecutablePath + "\" \"%1\"", Value(P3t + @"\shell\open\command"));
             Assert.Equal(Application.StartupPath + @"\App.ico", Value(P3t + @"\DefaultIcon"));
         }
 
@@ -48,7 +48,7 @@ namespace PS3ThemeCreator.Tests
 
             new ShellExtension.ShellExtension("/opt/app").AssociateProgram("open", "/opt/app/a.exe");
 
-            Assert.Equal("\"/opt/app/a.exe\" %1", Value(P3t + @"\shell\open\command"));
+            Assert.Equal("\"/opt/app/a.exe\" \"%1\"", Value(P3t + @"\shell\open\command"));
             Assert.Null(Value(P3t + @"\DefaultIcon"));
         }
 
