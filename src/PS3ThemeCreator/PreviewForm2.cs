@@ -177,11 +177,11 @@ namespace PS3ThemeCreator
             }
             if (MainForm.pBoxIconSettingImgFile != null && MainForm.pBoxIconSettingImgFile.Length > 0)
             {
-                using (Image Settings = Image.FromFile(MainForm.pBoxIconSettingImgFile))
+                using (Image IconSetting = Image.FromFile(MainForm.pBoxIconSettingImgFile))
                     // The row advances only when an image is actually drawn. Skipped icons leave no
                     // gap, and the rest of the column moves up. For example, with no setting icon the
                     // new-user icon lands at y = 110 instead of 170.
-                    e.Graphics.DrawImage(Settings, nx, ny + (i = i + 1) * dy, iconsize, iconsize);
+                    e.Graphics.DrawImage(IconSetting, nx, ny + (i = i + 1) * dy, iconsize, iconsize);
             }
 
             if (MainForm.pBoxNewUserImgFile != null && MainForm.pBoxNewUserImgFile.Length > 0)
@@ -203,8 +203,8 @@ namespace PS3ThemeCreator
 
             if (MainForm.pBoxSettingsImgFile != null && MainForm.pBoxSettingsImgFile.Length > 0)
             {
-                using (Image SettingsC = Image.FromFile(MainForm.pBoxSettingsImgFile))
-                    e.Graphics.DrawImage(SettingsC, x, y, bigiconsize, bigiconsize);
+                using (Image Settings = Image.FromFile(MainForm.pBoxSettingsImgFile))
+                    e.Graphics.DrawImage(Settings, x, y, bigiconsize, bigiconsize);
             }
 
             if (MainForm.pBoxAccSetImgFile != null && MainForm.pBoxAccSetImgFile.Length > 0)
@@ -280,23 +280,23 @@ namespace PS3ThemeCreator
             }
             if (MainForm.pBoxPSPMSImgFile != null && MainForm.pBoxPSPMSImgFile.Length > 0)
             {
-                using (Image QuickPSPMS = Image.FromFile(MainForm.pBoxPSPMSImgFile))
-                    e.Graphics.DrawImage(QuickPSPMS, nx, ny + (i = i + 1) * dy, iconsize, iconsize);
+                using (Image PhotoPSPMS = Image.FromFile(MainForm.pBoxPSPMSImgFile))
+                    e.Graphics.DrawImage(PhotoPSPMS, nx, ny + (i = i + 1) * dy, iconsize, iconsize);
             }
             if (MainForm.pBoxUSBImgFile != null && MainForm.pBoxUSBImgFile.Length > 0)
             {
-                using (Image QuickUSB = Image.FromFile(MainForm.pBoxUSBImgFile))
-                    e.Graphics.DrawImage(QuickUSB, nx, ny + (i = i + 1) * dy, iconsize, iconsize);
+                using (Image PhotoUSB = Image.FromFile(MainForm.pBoxUSBImgFile))
+                    e.Graphics.DrawImage(PhotoUSB, nx, ny + (i = i + 1) * dy, iconsize, iconsize);
             }
             if (MainForm.pBoxUSBAADImgFile != null && MainForm.pBoxUSBAADImgFile.Length > 0)
             {
-                using (Image QuickUSBAAD = Image.FromFile(MainForm.pBoxUSBAADImgFile))
-                    e.Graphics.DrawImage(QuickUSBAAD, nx, ny + (i = i + 1) * dy, iconsize, iconsize);
+                using (Image PhotoUSBAAD = Image.FromFile(MainForm.pBoxUSBAADImgFile))
+                    e.Graphics.DrawImage(PhotoUSBAAD, nx, ny + (i = i + 1) * dy, iconsize, iconsize);
             }
             if (MainForm.pBoxUSBCamImgFile != null && MainForm.pBoxUSBCamImgFile.Length > 0)
             {
-                using (Image QuickUSBCam = Image.FromFile(MainForm.pBoxUSBCamImgFile))
-                    e.Graphics.DrawImage(QuickUSBCam, nx, ny + (i = i + 1) * dy, iconsize, iconsize);
+                using (Image PhotoUSBCam = Image.FromFile(MainForm.pBoxUSBCamImgFile))
+                    e.Graphics.DrawImage(PhotoUSBCam, nx, ny + (i = i + 1) * dy, iconsize, iconsize);
             }
 
             x = 15 + (j = j + 1)*itemsize; y = 30; nx = 30 + j * itemsize; ny = 110; i = -1;
@@ -346,8 +346,8 @@ namespace PS3ThemeCreator
             }
             if (MainForm.pBoxCFImgFile != null && MainForm.pBoxCFImgFile.Length > 0)
             {
-                using (Image MovCreatorX = Image.FromFile(MainForm.pBoxCFImgFile))
-                    e.Graphics.DrawImage(MovCreatorX, nx, ny + (i = i + 1) * dy, iconsize, iconsize);
+                using (Image MovCF = Image.FromFile(MainForm.pBoxCFImgFile))
+                    e.Graphics.DrawImage(MovCF, nx, ny + (i = i + 1) * dy, iconsize, iconsize);
             }
             if (MainForm.pBoxMSImgFile != null && MainForm.pBoxMSImgFile.Length > 0)
             {
@@ -379,28 +379,28 @@ namespace PS3ThemeCreator
             }
             if (MainForm.pBoxVmcImgFile != null && MainForm.pBoxVmcImgFile.Length > 0)
             {
-                using (Image CmaVMC = Image.FromFile(MainForm.pBoxVmcImgFile))
-                    e.Graphics.DrawImage(CmaVMC, nx, ny + (i = i + 1) * dy, iconsize, iconsize);
+                using (Image GameVMC = Image.FromFile(MainForm.pBoxVmcImgFile))
+                    e.Graphics.DrawImage(GameVMC, nx, ny + (i = i + 1) * dy, iconsize, iconsize);
             }
             if (MainForm.pBoxTrophyImgFile != null && MainForm.pBoxTrophyImgFile.Length > 0)
             {
-                using (Image CmaTrophy = Image.FromFile(MainForm.pBoxTrophyImgFile))
-                    e.Graphics.DrawImage(CmaTrophy, nx, ny + (i = i + 1) * dy, iconsize, iconsize);
+                using (Image GameTrophy = Image.FromFile(MainForm.pBoxTrophyImgFile))
+                    e.Graphics.DrawImage(GameTrophy, nx, ny + (i = i + 1) * dy, iconsize, iconsize);
             }
             if (MainForm.pBoxSaveDataImgFile != null && MainForm.pBoxSaveDataImgFile.Length > 0)
             {
-                using (Image CmaSaveData = Image.FromFile(MainForm.pBoxSaveDataImgFile))
-                    e.Graphics.DrawImage(CmaSaveData, nx, ny + (i = i + 1) * dy, iconsize, iconsize);
+                using (Image GameSaveData = Image.FromFile(MainForm.pBoxSaveDataImgFile))
+                    e.Graphics.DrawImage(GameSaveData, nx, ny + (i = i + 1) * dy, iconsize, iconsize);
             }
             if (MainForm.pBoxNewVmcImgFile != null && MainForm.pBoxNewVmcImgFile.Length > 0)
             {
-                using (Image CmaNewVMC = Image.FromFile(MainForm.pBoxNewVmcImgFile))
-                    e.Graphics.DrawImage(CmaNewVMC, nx, ny + (i = i + 1) * dy, iconsize, iconsize);
+                using (Image GameNewVMC = Image.FromFile(MainForm.pBoxNewVmcImgFile))
+                    e.Graphics.DrawImage(GameNewVMC, nx, ny + (i = i + 1) * dy, iconsize, iconsize);
             }
             if (MainForm.pBoxGameDataImgFile != null && MainForm.pBoxGameDataImgFile.Length > 0)
             {
-                using (Image CmaGameData = Image.FromFile(MainForm.pBoxGameDataImgFile))
-                    e.Graphics.DrawImage(CmaGameData, nx, ny + (i = i + 1) * dy, iconsize, iconsize);
+                using (Image GameData = Image.FromFile(MainForm.pBoxGameDataImgFile))
+                    e.Graphics.DrawImage(GameData, nx, ny + (i = i + 1) * dy, iconsize, iconsize);
             }
             
             x = 15 + (j = j + 1)*itemsize; y = 30; nx = 30 + j * itemsize; ny = 110; i = -1;
