@@ -47,7 +47,7 @@ namespace PS3ThemeCreator
             this.pnlClrOne.Name = "pnlClrOne";
             this.pnlClrOne.Size = new System.Drawing.Size(20, 20);
             this.pnlClrOne.TabIndex = 0;
-            this.pnlClrOne.Click += new System.EventHandler(this.panel1_Click);
+            this.pnlClrOne.Click += new System.EventHandler(this.pnlClr_Click);
             // 
             // pnlClrTwo
             // 
@@ -58,7 +58,7 @@ namespace PS3ThemeCreator
             this.pnlClrTwo.Name = "pnlClrTwo";
             this.pnlClrTwo.Size = new System.Drawing.Size(20, 20);
             this.pnlClrTwo.TabIndex = 1;
-            this.pnlClrTwo.Click += new System.EventHandler(this.panel1_Click);
+            this.pnlClrTwo.Click += new System.EventHandler(this.pnlClr_Click);
             // 
             // pnlClrThree
             // 
@@ -69,7 +69,7 @@ namespace PS3ThemeCreator
             this.pnlClrThree.Name = "pnlClrThree";
             this.pnlClrThree.Size = new System.Drawing.Size(20, 20);
             this.pnlClrThree.TabIndex = 2;
-            this.pnlClrThree.Click += new System.EventHandler(this.panel1_Click);
+            this.pnlClrThree.Click += new System.EventHandler(this.pnlClr_Click);
             // 
             // pnlClrFour
             // 
@@ -80,7 +80,7 @@ namespace PS3ThemeCreator
             this.pnlClrFour.Name = "pnlClrFour";
             this.pnlClrFour.Size = new System.Drawing.Size(20, 20);
             this.pnlClrFour.TabIndex = 1;
-            this.pnlClrFour.Click += new System.EventHandler(this.panel1_Click);
+            this.pnlClrFour.Click += new System.EventHandler(this.pnlClr_Click);
             // 
             // pnlClrFive
             // 
@@ -91,7 +91,7 @@ namespace PS3ThemeCreator
             this.pnlClrFive.Name = "pnlClrFive";
             this.pnlClrFive.Size = new System.Drawing.Size(20, 20);
             this.pnlClrFive.TabIndex = 1;
-            this.pnlClrFive.Click += new System.EventHandler(this.panel1_Click);
+            this.pnlClrFive.Click += new System.EventHandler(this.pnlClr_Click);
             // 
             // pnlClrSix
             // 
@@ -102,7 +102,7 @@ namespace PS3ThemeCreator
             this.pnlClrSix.Name = "pnlClrSix";
             this.pnlClrSix.Size = new System.Drawing.Size(20, 20);
             this.pnlClrSix.TabIndex = 1;
-            this.pnlClrSix.Click += new System.EventHandler(this.panel1_Click);
+            this.pnlClrSix.Click += new System.EventHandler(this.pnlClr_Click);
             // 
             // pnlClrSeven
             // 
@@ -113,7 +113,7 @@ namespace PS3ThemeCreator
             this.pnlClrSeven.Name = "pnlClrSeven";
             this.pnlClrSeven.Size = new System.Drawing.Size(20, 20);
             this.pnlClrSeven.TabIndex = 3;
-            this.pnlClrSeven.Click += new System.EventHandler(this.panel1_Click);
+            this.pnlClrSeven.Click += new System.EventHandler(this.pnlClr_Click);
             // 
             // pnlClrEight
             // 
@@ -124,7 +124,7 @@ namespace PS3ThemeCreator
             this.pnlClrEight.Name = "pnlClrEight";
             this.pnlClrEight.Size = new System.Drawing.Size(20, 20);
             this.pnlClrEight.TabIndex = 4;
-            this.pnlClrEight.Click += new System.EventHandler(this.panel1_Click);
+            this.pnlClrEight.Click += new System.EventHandler(this.pnlClr_Click);
             // 
             // pnlClrTen
             // 
@@ -135,7 +135,7 @@ namespace PS3ThemeCreator
             this.pnlClrTen.Name = "pnlClrTen";
             this.pnlClrTen.Size = new System.Drawing.Size(20, 20);
             this.pnlClrTen.TabIndex = 5;
-            this.pnlClrTen.Click += new System.EventHandler(this.panel1_Click);
+            this.pnlClrTen.Click += new System.EventHandler(this.pnlClr_Click);
             // 
             // pnlClrNine
             // 
@@ -146,7 +146,7 @@ namespace PS3ThemeCreator
             this.pnlClrNine.Name = "pnlClrNine";
             this.pnlClrNine.Size = new System.Drawing.Size(20, 20);
             this.pnlClrNine.TabIndex = 2;
-            this.pnlClrNine.Click += new System.EventHandler(this.panel1_Click);
+            this.pnlClrNine.Click += new System.EventHandler(this.pnlClr_Click);
             // 
             // pnlClrTwelve
             // 
@@ -157,7 +157,7 @@ namespace PS3ThemeCreator
             this.pnlClrTwelve.Name = "pnlClrTwelve";
             this.pnlClrTwelve.Size = new System.Drawing.Size(20, 20);
             this.pnlClrTwelve.TabIndex = 6;
-            this.pnlClrTwelve.Click += new System.EventHandler(this.panel1_Click);
+            this.pnlClrTwelve.Click += new System.EventHandler(this.pnlClr_Click);
             // 
             // pnlClrEleven
             // 
@@ -168,7 +168,7 @@ namespace PS3ThemeCreator
             this.pnlClrEleven.Name = "pnlClrEleven";
             this.pnlClrEleven.Size = new System.Drawing.Size(20, 20);
             this.pnlClrEleven.TabIndex = 7;
-            this.pnlClrEleven.Click += new System.EventHandler(this.panel1_Click);
+            this.pnlClrEleven.Click += new System.EventHandler(this.pnlClr_Click);
             // 
             // ColorCtrl
             // 
@@ -272,7 +272,7 @@ namespace PS3ThemeCreator
         /// Shared by all twelve swatches, so sender is always one of these panels and the cast
         /// holds.
         /// </summary>
-        private void panel1_Click(object sender, EventArgs e)
+        private void pnlClr_Click(object sender, EventArgs e)
         {
             Panel thisPnl = (Panel)sender;
             foreach (Panel pnl in m_pnlCtrlList)

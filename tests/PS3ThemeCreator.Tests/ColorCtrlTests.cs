@@ -21,7 +21,7 @@ namespace PS3ThemeCreator.Tests
                 string told = null;
                 colors.ColorClickedEvent += (sender, args) => told = args.ColorSelected;
 
-                Call(colors, "panel1_Click", colors.Controls["pnlClrEleven"], EventArgs.Empty);
+                Call(colors, "pnlClr_Click", colors.Controls["pnlClrEleven"], EventArgs.Empty);
 
                 Assert.Equal("Eleven", told);
                 Assert.Equal("Eleven", colors.SelectedColor);
@@ -36,7 +36,7 @@ namespace PS3ThemeCreator.Tests
             {
                 bool told = false;
                 colors.ColorClickedEvent += (sender, args) => told = true;
-                Call(colors, "panel1_Click", colors.Controls["pnlClrTwo"], EventArgs.Empty);
+                Call(colors, "pnlClr_Click", colors.Controls["pnlClrTwo"], EventArgs.Empty);
                 told = false;
 
                 colors.SelectedColor = "Seven";

@@ -69,7 +69,7 @@ namespace PS3ThemeCreator.Tests
             Assert.Equal(Color.FromArgb(125, 125, 125), shown.BackColor);
 
             ColorCtrl colors = Get<ColorCtrl>(form, "colorCtrl");
-            Call(colors, "panel1_Click", colors.Controls["pnlClrEight"], EventArgs.Empty);
+            Call(colors, "pnlClr_Click", colors.Controls["pnlClrEight"], EventArgs.Empty);
             shown = RunClosingDialog(() => Call(form, "btnPreview2_Click", null, EventArgs.Empty));
             Assert.IsType<PreviewForm2>(shown);
             Assert.Equal(Color.FromArgb(0, 51, 105), shown.BackColor);
