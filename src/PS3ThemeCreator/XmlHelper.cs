@@ -61,14 +61,12 @@ namespace PS3ThemeCreator
 		{
 			//Get the value of the required attribute
 			XmlNode oNode = GetNode (xmlDoc, nodeName);
-			string nodeAttrVal;
 			// Attributes is null for nodes other than elements. Names are compared exactly, case
 			// and prefix included.
 			if (oNode.Attributes != null) {
 				foreach (XmlAttribute oAttr in oNode.Attributes) {
 					if (oAttr.Name == attrName) {
-						nodeAttrVal = oAttr.Value;
-						return nodeAttrVal;
+						return oAttr.Value;
 					}
 				}
 				throw new ApplicationException ("Attribute " 
@@ -83,12 +81,10 @@ namespace PS3ThemeCreator
 		public static string ReadNodeAttrValue (XmlNode oNode, string attrName)
 		{
 			//Get the value of the required attribute
-			string nodeAttrVal;
 			if (oNode.Attributes != null) {
 				foreach (XmlAttribute oAttr in oNode.Attributes) {
 					if (oAttr.Name == attrName) {
-						nodeAttrVal = oAttr.Value;
-						return nodeAttrVal;
+						return oAttr.Value;
 					}
 				}
 				throw new ApplicationException ("Attribute " + attrName + " missing for node " + oNode.Value);
@@ -113,7 +109,7 @@ namespace PS3ThemeCreator
 
 				// Create new file to write
 				fs = new FileStream (fileNameWithPath, 
-					FileMode.CreateNew, FileAccess.Write, FileShare.ReadWrite); ;
+					FileMode.CreateNew, FileAccess.Write, FileShare.ReadWrite);
 			}
 			else {
 				fileInfo = null;
@@ -241,12 +237,11 @@ namespace PS3ThemeCreator
 		public static XmlNode GetNode (XmlNode parentNode, string nodeName)
 		{
 			XmlNode thisNode = null;
-			string sPath = nodeName;
 
 			try {	
 				// SelectSingleNode returns null when nothing matches. Only an invalid XPath
 				// becomes an ApplicationException, so callers must check for null.
-				thisNode = parentNode.SelectSingleNode (sPath);
+				thisNode = parentNode.SelectSingleNode (nodeName);
 			}
 			catch (Exception) {
 				throw new ApplicationException ("Could not find any node " + nodeName);
