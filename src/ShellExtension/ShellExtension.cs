@@ -39,7 +39,7 @@ namespace ShellExtension
         {
             using (RegistryKey key = rootKey.CreateSubKey(keyName))
             {
-                return (key == null) ? false : true;
+                return key != null;
             }
         }
         /// <summary>
@@ -89,12 +89,12 @@ namespace ShellExtension
                                 CreateKey(Ext, "DefaultIcon");
 
                                 //Set icon
-                                RegistryKey ri = GetKey(Ext, "DefaultIcon");
+                                RegistryKey icon = GetKey(Ext, "DefaultIcon");
                                 // The icon is written only when .p3t had no key before this call,
                                 // so an existing .p3t key keeps its icon. execPath must be a
                                 // folder without a trailing backslash.
-                                ri.SetValue("", m_ExecPath + "\\App.ico");
-                                ri.Close();
+                                icon.SetValue("", m_ExecPath + "\\App.ico");
+                                icon.Close();
 
                                 if (CreateKey(Ext, "shell"))
                                 {
